@@ -1,0 +1,2 @@
+<%@ Page Language="C#" %>
+<a href="UserInfo/">Member center</a>
