@@ -20,7 +20,8 @@ check "no cookie" "$(curl -sI $url)" '^Location: /.$'
 check "unknown name" "$(curl -sI -b UserName=nobody $url)" '^Location: /.$'
 check "not activated" "$(curl -sI -b UserName=ben $url)" '^Location: /UserInfo/Nojifo.aspx'
 state=$(printf '%s' "$page" | sed -n 's/.*id="__VIEWSTATE" value="\([^"]*\)".*/\1/p')
-check postback "$(curl -s --data-urlencode "__VIEWSTATE=$state" ${url}Default.aspx)" 'id="top"'
+check postback "$(curl -s -b UserName=anna --data-urlencode "__VIEWSTATE=$state" ${url}Default.aspx)" 'id="top"'
+check "postback, no cookie" "$(curl -si --data-urlencode "__VIEWSTATE=$state" ${url}Default.aspx)" '^Location: /.$'
 echo "$pass passed, $fail failed"
 kill $run $(cat /tmp/nginx.pid)
 [ $fail = 0 ]

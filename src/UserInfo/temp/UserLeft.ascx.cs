@@ -11,11 +11,9 @@ public class UserInfo_temp_UserLeft : System.Web.UI.UserControl
     public int pageType = 1;
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (!IsPostBack)
         {
             conn ErPL = new conn();
             // Redirect ends the response, so the mail check runs only for logged-in visitors.
-            // Postbacks skip both checks.
             if (ErPL.IsLogin() == false)
             {
                 Response.Redirect("/");
