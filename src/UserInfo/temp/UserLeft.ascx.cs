@@ -12,13 +12,13 @@ public class UserInfo_temp_UserLeft : System.Web.UI.UserControl
     protected void Page_Load(object sender, EventArgs e)
     {
         {
-            conn ErPL = new conn();
+            conn site = new conn();
             // Redirect ends the response, so the mail check runs only for logged-in visitors.
-            if (ErPL.IsLogin() == false)
+            if (site.IsLogin() == false)
             {
                 Response.Redirect("/");
             }
-            if (ErPL.IsMailJifo() == false)
+            if (site.IsMailJifo() == false)
             {
                 // Relative path, resolved against the current page's folder.
                 Response.Redirect("Nojifo.aspx");

@@ -15,8 +15,8 @@ public class UserInfo_temp_bottom : System.Web.UI.UserControl
         // Filled only on first load; postbacks rely on view state to keep the footer text.
         if (!IsPostBack)
         {
-            conn ErPL = new conn();
-            LitBottom.Text = "    " + ErPL.tempSplit("bottom.htm");
+            conn site = new conn();
+            LitBottom.Text = "    " + site.tempSplit("bottom.htm");
         }
     }
    

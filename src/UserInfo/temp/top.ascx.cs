@@ -15,8 +15,8 @@ public class UserInfo_temp_top : System.Web.UI.UserControl
         // Runs only on first load; on postback the header text comes back from view state.
         if (!IsPostBack)
         {
-            conn ErPL = new conn();
-            LitTop.Text = "    " +ErPL.tempSplit("top.htm");
+            conn site = new conn();
+            LitTop.Text = "    " +site.tempSplit("top.htm");
         }
     }
 }
